@@ -1,0 +1,6 @@
+namespace Gartetix.GartetixX.Constants
+{
+    public partial class DefaultLayoutConstants
+    {
+    }
+}
