@@ -1,0 +1,18 @@
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using Gartetix.GartetixX.Constants;
+
+namespace Gartetix.GartetixX.Tests
+{
+	/// <summary>
+	/// The string constants of ReportAndPrintConstants, read by reflection, keyed by field name.
+	/// </summary>
+	internal static class Constants
+	{
+		public static readonly Dictionary<string, string> Strings = typeof(ReportAndPrintConstants)
+			.GetFields(BindingFlags.Public | BindingFlags.Static)
+			.Where(f => f.IsLiteral && f.FieldType == typeof(string))
+			.ToDictionary(f => f.Name, f => (string)f.GetRawConstantValue());
+	}
+}
