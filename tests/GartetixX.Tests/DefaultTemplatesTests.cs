@@ -50,7 +50,7 @@ namespace Gartetix.GartetixX.Tests
 		{
 			var numbered = Regex.Match(name, "^(.*?)[0-9]+$");
 			var stem = numbered.Groups[1].Value;
-			return Constants.Strings.ContainsValue(name)
+			return StringConstants.ByFieldName.ContainsValue(name)
 				|| numbered.Success && (stem == ReportAndPrintConstants.XRLabelChapter_BlindLabelForChapterStyleLevel
 					|| stem == ReportAndPrintConstants.XRLabelCoreData_Prefix
 					|| stem.EndsWith("#") && coreDataControls.Contains(stem.Substring(0, stem.Length - 1)));

@@ -12,7 +12,7 @@ namespace Gartetix.GartetixX.Tests
 		[Fact]
 		public void EveryParticipantContentRowLabelStartsWithThePrefix()
 		{
-			var labels = Constants.Strings.Where(c => c.Key.StartsWith(ContentRow)).Select(c => c.Value).ToList();
+			var labels = StringConstants.ByFieldName.Where(c => c.Key.StartsWith(ContentRow)).Select(c => c.Value).ToList();
 
 			Assert.NotEmpty(labels);
 			Assert.All(labels, label => Assert.StartsWith(ReportAndPrintConstants.XRLabelParticipantContentRow_Prefix, label));
@@ -21,7 +21,7 @@ namespace Gartetix.GartetixX.Tests
 		[Fact]
 		public void EachParticipantHeaderRowLabelButHeaderTextHasAContentRowLabel()
 		{
-			var headerLabels = Constants.Strings.Where(c => c.Key.StartsWith(HeaderRow)).Select(c => c.Value)
+			var headerLabels = StringConstants.ByFieldName.Where(c => c.Key.StartsWith(HeaderRow)).Select(c => c.Value)
 				.Where(label => label != ReportAndPrintConstants.XRLabelParticipantHeaderRow_HeaderText)
 				.ToList();
 
@@ -29,7 +29,7 @@ namespace Gartetix.GartetixX.Tests
 			Assert.All(headerLabels, label =>
 			{
 				var suffix = label.Substring(label.IndexOf('_') + 1);
-				Assert.Contains(ReportAndPrintConstants.XRLabelParticipantContentRow_Prefix + suffix, Constants.Strings.Values);
+				Assert.Contains(ReportAndPrintConstants.XRLabelParticipantContentRow_Prefix + suffix, StringConstants.ByFieldName.Values);
 			});
 		}
 
