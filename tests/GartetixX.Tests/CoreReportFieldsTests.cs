@@ -9,6 +9,8 @@ namespace Gartetix.GartetixX.Tests
 {
 	public class CoreReportFieldsTests
 	{
+		private const string PlaceholderCode = "^[0-9]{11}$";
+
 		[Fact]
 		public void ReportCodeGivesItsControlAndColumn()
 		{
@@ -27,14 +29,14 @@ namespace Gartetix.GartetixX.Tests
 		[Fact]
 		public void EveryCodeHasElevenDigits()
 		{
-			Assert.All(ReportAndPrintConstants.CoreReportFields.Keys, code => Assert.Matches("^[0-9]{11}$", code));
+			Assert.All(ReportAndPrintConstants.CoreReportFields.Keys, code => Assert.Matches(PlaceholderCode, code));
 		}
 
 		[Fact]
 		public void EachPlaceholderLabelOfTheCoreDataLayoutIsNamedAfterItsCodesControl()
 		{
 			var labels = XDocument.Parse(DefaultTemplates.CoreData).Descendants()
-				.Where(e => Regex.IsMatch((string)e.Attribute("Text") ?? "", "^[0-9]{11}$"))
+				.Where(e => Regex.IsMatch((string)e.Attribute("Text") ?? "", PlaceholderCode))
 				.ToList();
 
 			Assert.NotEmpty(labels);
