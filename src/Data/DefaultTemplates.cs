@@ -108,27 +108,27 @@ namespace Gartetix.GartetixX.Data
                                        " <Item1 Ref=\"21\" />" +
                                        " </ExpressionBindings>" +
                                        " </Item10>" +
-                                       " <Item11 Ref=\"22\" ControlType=\"XRLabel\" Name=\"Label#11\" CanShrink=\"true\" ProcessNullValues=\"SuppressAndShrink\" Text=\"Zeit:||Time:||Zeit:||Date de réunion:\" TextAlignment=\"MiddleLeft\" WordWrap=\"false\" SizeF=\"290,40\" LocationFloat=\"0, 436\" Dpi=\"254\" Font=\"Arial, 10pt\" ForeColor=\"Black\" BackColor=\"White\" Padding=\"0,0,0,0,254\">" +
+                                       " <Item11 Ref=\"22\" ControlType=\"XRLabel\" Name=\"Label#11\" CanShrink=\"true\" ProcessNullValues=\"SuppressAndShrink\" Text=\"Zeit:||Time:||Zeit:||Heure:\" TextAlignment=\"MiddleLeft\" WordWrap=\"false\" SizeF=\"290,40\" LocationFloat=\"0, 436\" Dpi=\"254\" Font=\"Arial, 10pt\" ForeColor=\"Black\" BackColor=\"White\" Padding=\"0,0,0,0,254\">" +
                                        " <ExpressionBindings>" +
                                        " <Item1 Ref=\"23\" />" +
                                        " </ExpressionBindings>" +
                                        " </Item11>" +
-                                       " <Item12 Ref=\"24\" ControlType=\"XRLabel\" Name=\"Label#12\" CanShrink=\"true\" ProcessNullValues=\"SuppressAndShrink\" Text=\"von||from:||von||jusqu'à:\" TextAlignment=\"MiddleLeft\" WordWrap=\"false\" SizeF=\"290,40\" LocationFloat=\"300, 436\" Dpi=\"254\" Font=\"Arial, 10pt\" ForeColor=\"Black\" BackColor=\"White\" Padding=\"0,0,0,0,254\">" +
+                                       " <Item12 Ref=\"24\" ControlType=\"XRLabel\" Name=\"Label#12\" CanShrink=\"true\" ProcessNullValues=\"SuppressAndShrink\" Text=\"von||from:||von||de:\" TextAlignment=\"MiddleLeft\" WordWrap=\"false\" SizeF=\"150,40\" LocationFloat=\"300, 436\" Dpi=\"254\" Font=\"Arial, 10pt\" ForeColor=\"Black\" BackColor=\"White\" Padding=\"0,0,0,0,254\">" +
                                        " <ExpressionBindings>" +
                                        " <Item1 Ref=\"25\" />" +
                                        " </ExpressionBindings>" +
                                        " </Item12>" +
-                                       " <Item13 Ref=\"26\" ControlType=\"XRLabel\" Name=\"xrLabelCoreData_Report_MeetingTimeFrom#13\" CanShrink=\"true\" ProcessNullValues=\"SuppressAndShrink\" Text=\"20103030000\" TextAlignment=\"MiddleLeft\" WordWrap=\"false\" SizeF=\"250,40\" LocationFloat=\"600, 436\" Dpi=\"254\" Font=\"Arial, 10pt\" ForeColor=\"Black\" BackColor=\"White\" Padding=\"0,0,0,0,254\">" +
+                                       " <Item13 Ref=\"26\" ControlType=\"XRLabel\" Name=\"xrLabelCoreData_Report_MeetingTimeFrom#13\" CanShrink=\"true\" ProcessNullValues=\"SuppressAndShrink\" Text=\"20103030000\" TextAlignment=\"MiddleLeft\" WordWrap=\"false\" SizeF=\"200,40\" LocationFloat=\"460, 436\" Dpi=\"254\" Font=\"Arial, 10pt\" ForeColor=\"Black\" BackColor=\"White\" Padding=\"0,0,0,0,254\">" +
                                        " <ExpressionBindings>" +
                                        " <Item1 Ref=\"27\" />" +
                                        " </ExpressionBindings>" +
                                        " </Item13>" +
-                                       " <Item14 Ref=\"28\" ControlType=\"XRLabel\" Name=\"Label#14\" CanShrink=\"true\" ProcessNullValues=\"SuppressAndShrink\" Text=\"bis||to:||bis||de:\" TextAlignment=\"MiddleLeft\" WordWrap=\"false\" SizeF=\"290,40\" LocationFloat=\"860.000061, 436\" Dpi=\"254\" Font=\"Arial, 10pt\" ForeColor=\"Black\" BackColor=\"White\" Padding=\"0,0,0,0,254\">" +
+                                       " <Item14 Ref=\"28\" ControlType=\"XRLabel\" Name=\"Label#14\" CanShrink=\"true\" ProcessNullValues=\"SuppressAndShrink\" Text=\"bis||to:||bis||jusqu'à:\" TextAlignment=\"MiddleLeft\" WordWrap=\"false\" SizeF=\"150,40\" LocationFloat=\"670, 436\" Dpi=\"254\" Font=\"Arial, 10pt\" ForeColor=\"Black\" BackColor=\"White\" Padding=\"0,0,0,0,254\">" +
                                        " <ExpressionBindings>" +
                                        " <Item1 Ref=\"29\" />" +
                                        " </ExpressionBindings>" +
                                        " </Item14>" +
-                                       " <Item15 Ref=\"30\" ControlType=\"XRLabel\" Name=\"xrLabelCoreData_Report_MeetingTimeTill#15\" CanShrink=\"true\" ProcessNullValues=\"SuppressAndShrink\" Text=\"20103040000\" TextAlignment=\"MiddleLeft\" WordWrap=\"false\" SizeF=\"250,40\" LocationFloat=\"1160, 436\" Dpi=\"254\" Font=\"Arial, 10pt\" ForeColor=\"Black\" BackColor=\"White\" Padding=\"0,0,0,0,254\">" +
+                                       " <Item15 Ref=\"30\" ControlType=\"XRLabel\" Name=\"xrLabelCoreData_Report_MeetingTimeTill#15\" CanShrink=\"true\" ProcessNullValues=\"SuppressAndShrink\" Text=\"20103040000\" TextAlignment=\"MiddleLeft\" WordWrap=\"false\" SizeF=\"200,40\" LocationFloat=\"830, 436\" Dpi=\"254\" Font=\"Arial, 10pt\" ForeColor=\"Black\" BackColor=\"White\" Padding=\"0,0,0,0,254\">" +
                                        " <ExpressionBindings>" +
                                        " <Item1 Ref=\"31\" />" +
                                        " </ExpressionBindings>" +
@@ -203,7 +203,7 @@ namespace Gartetix.GartetixX.Data
                                        " <Item1 Ref=\"59\" />" +
                                        " </ExpressionBindings>" +
                                        " </Item29>" +
-                                       " <Item30 Ref=\"60\" ControlType=\"XRLabel\" Name=\"Label#30\" CanShrink=\"true\" ProcessNullValues=\"SuppressAndShrink\" Text=\"Postausgangszahl:||Mailing-no:||Postausgangszahl:||Numéro d'envoi:\" TextAlignment=\"MiddleLeft\" WordWrap=\"false\" SizeF=\"400,40\" LocationFloat=\"1100, 586\" Dpi=\"254\" Font=\"Arial, 10pt\" ForeColor=\"Black\" BackColor=\"White\" Padding=\"0,0,0,0,254\">" +
+                                       " <Item30 Ref=\"60\" ControlType=\"XRLabel\" Name=\"Label#30\" CanShrink=\"true\" ProcessNullValues=\"SuppressAndShrink\" Text=\"Postausgangszahl:||Mailing-no:||Postausgangszahl:||Numéro d'envoi:\" TextAlignment=\"MiddleLeft\" WordWrap=\"false\" SizeF=\"350,40\" LocationFloat=\"1100, 586\" Dpi=\"254\" Font=\"Arial, 10pt\" ForeColor=\"Black\" BackColor=\"White\" Padding=\"0,0,0,0,254\">" +
                                        " <ExpressionBindings>" +
                                        " <Item1 Ref=\"61\" />" +
                                        " </ExpressionBindings>" +

@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
 using System.Reflection;
 using System.Text.RegularExpressions;
@@ -40,6 +41,49 @@ namespace Gartetix.GartetixX.Tests
 				.ToList();
 
 			Assert.Empty(unknown);
+		}
+
+		[Fact]
+		public void CoreDataControlsDoNotOverlap()
+		{
+			var controls = CoreDataControls();
+			var overlapping = (from a in controls
+				from b in controls
+				where string.CompareOrdinal((string)a.Attribute("Name"), (string)b.Attribute("Name")) < 0 && Overlap(a, b)
+				select a.Attribute("Name").Value + " / " + b.Attribute("Name").Value).ToList();
+
+			Assert.Empty(overlapping);
+		}
+
+		[Fact]
+		public void CoreDataTimeCaptionsReadFromAndUntilInFrench()
+		{
+			var controls = CoreDataControls();
+			string FrenchCaptionBefore(string control) =>
+				((string)controls[controls.FindIndex(c => ((string)c.Attribute("Name")).StartsWith(control + "#")) - 1].Attribute("Text")).Split("||")[3];
+
+			Assert.Equal("de:", FrenchCaptionBefore(ReportAndPrintConstants.XRLabelCoreData_Report_MeetingTimeFrom));
+			Assert.Equal("jusqu'à:", FrenchCaptionBefore(ReportAndPrintConstants.XRLabelCoreData_Report_MeetingTimeTill));
+		}
+
+		private static List<XElement> CoreDataControls() =>
+			Parse(nameof(DefaultTemplates.CoreData)).Descendants("Controls").Single().Elements().ToList();
+
+		/// <summary>
+		/// X, Y, width and height of a control, from its LocationFloat and SizeF.
+		/// </summary>
+		private static float[] Bounds(XElement control) =>
+			((string)control.Attribute("LocationFloat")).Split(',').Concat(((string)control.Attribute("SizeF")).Split(','))
+				.Select(Number).ToArray();
+
+		private static float Number(string value) => float.Parse(value.Trim(), CultureInfo.InvariantCulture);
+
+		private static bool Overlap(XElement a, XElement b)
+		{
+			var first = Bounds(a);
+			var second = Bounds(b);
+			return first[0] < second[0] + second[2] && second[0] < first[0] + first[2]
+				&& first[1] < second[1] + second[3] && second[1] < first[1] + first[3];
 		}
 
 		/// <summary>
