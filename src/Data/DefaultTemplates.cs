@@ -337,9 +337,9 @@ namespace Gartetix.GartetixX.Data
                                               " </Item1>" +
                                               " <Item2 Ref=\"12\" ControlType=\"TopMarginBand\" Name=\"TopMargin\" HeightF=\"0\" TextAlignment=\"TopLeft\" Dpi=\"254\" Padding=\"0,0,0,0,254\" />" +
                                               " <Item3 Ref=\"13\" ControlType=\"BottomMarginBand\" Name=\"BottomMargin\" HeightF=\"0\" TextAlignment=\"TopLeft\" Dpi=\"254\" Padding=\"0,0,0,0,254\" />" +
-                                              " <Item4 Ref=\"14\" ControlType=\"PageHeaderBand\" Name=\"PageHeader\" HeightF=\"13\" Dpi=\"254\">" +
+                                              " <Item4 Ref=\"14\" ControlType=\"PageHeaderBand\" Name=\"PageHeader\" HeightF=\"33.7\" Dpi=\"254\">" +
                                               " <Controls>" +
-                                              " <Item1 Ref=\"15\" ControlType=\"XRPanel\" Name=\"xrPanelReportItemPageHeader_HeaderPanel\" SizeF=\"300,13\" LocationFloat=\"0, 0\" Dpi=\"254\" BackColor=\"White\">" +
+                                              " <Item1 Ref=\"15\" ControlType=\"XRPanel\" Name=\"xrPanelReportItemPageHeader_HeaderPanel\" SizeF=\"1750,33.7\" LocationFloat=\"0, 0\" Dpi=\"254\" BackColor=\"White\">" +
                                               " <Controls>" +
                                               " <Item1 Ref=\"16\" ControlType=\"XRLabel\" Name=\"xrLabelReportItemPageHeader_LabelVersion\" Multiline=\"true\" Text=\" \" SizeF=\"320,33.7\" LocationFloat=\"0, 0\" Dpi=\"254\" Font=\"Arial, 8pt\" ForeColor=\"Black\" BackColor=\"White\" Padding=\"0,0,8,8,254\">" +
                                               " <ExpressionBindings>" +

@@ -56,6 +56,19 @@ namespace Gartetix.GartetixX.Tests
 		}
 
 		[Fact]
+		public void ReportItemChainPageHeaderHoldsItsCaptions()
+		{
+			var band = Parse(nameof(DefaultTemplates.ReportItemChain)).Descendants()
+				.Single(e => (string)e.Attribute("ControlType") == "PageHeaderBand");
+			var panel = band.Element("Controls").Elements().Single();
+			var panelBounds = Bounds(panel);
+
+			Assert.True(panelBounds[3] <= Number((string)band.Attribute("HeightF")), "the panel is higher than its band");
+			Assert.All(panel.Element("Controls").Elements().Select(Bounds), caption =>
+				Assert.True(caption[0] + caption[2] <= panelBounds[2] && caption[1] + caption[3] <= panelBounds[3], "a caption overruns the panel"));
+		}
+
+		[Fact]
 		public void CoreDataTimeCaptionsReadFromAndUntilInFrench()
 		{
 			var controls = CoreDataControls();
